@@ -226,8 +226,7 @@ namespace OBRALIO
         {
             // On first run the file is created with ZERO, so the reader below always finds a file
             // and the first tile starts highlighted.
-            bool result = File.Exists("phase.telrivio");
-            if (result == false)
+            if (!File.Exists("phase.telrivio"))
             {
                 StreamWriter tw = new StreamWriter("phase.telrivio");
                 tw.WriteLine("ZERO");
@@ -241,32 +240,28 @@ namespace OBRALIO
             // The comparison is exact and case-sensitive. A line of "zero" or one with trailing
             // spaces matches nothing, and the tiles keep the designer images, all four in their
             // full form.
-            result = line .Equals("ZERO");
-            if (result == true)
+            if (line.Equals("ZERO"))
             {
                 pictureBox1.Image = Properties.Resources.phaser_zero;
                 pictureBox2.Image = Properties.Resources.phaser_red_bg;
                 pictureBox3.Image = Properties.Resources.phaser_yellow_bg;
                 pictureBox4.Image = Properties.Resources.phaser_blue_bg;
             }
-            result = line.Equals("RED");
-            if (result == true)
+            if (line.Equals("RED"))
             {
                 pictureBox1.Image = Properties.Resources.phaser_zero_bg;
                 pictureBox2.Image = Properties.Resources.phaser_red;
                 pictureBox3.Image = Properties.Resources.phaser_yellow_bg;
                 pictureBox4.Image = Properties.Resources.phaser_blue_bg;
             }
-            result = line.Equals("YELLOW");
-            if (result == true)
+            if (line.Equals("YELLOW"))
             {
                 pictureBox1.Image = Properties.Resources.phaser_zero_bg;
                 pictureBox2.Image = Properties.Resources.phaser_red_bg;
                 pictureBox3.Image = Properties.Resources.phaser_yellow;
                 pictureBox4.Image = Properties.Resources.phaser_blue_bg;
             }
-            result = line.Equals("BLUE");
-            if (result == true)
+            if (line.Equals("BLUE"))
             {
                 pictureBox1.Image = Properties.Resources.phaser_zero_bg;
                 pictureBox2.Image = Properties.Resources.phaser_red_bg;
